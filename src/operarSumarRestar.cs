@@ -24,10 +24,9 @@ public class operarSumarRestar : MonoBehaviour
 
     public void establecer()
     {
-        int numero = 0;
         // Throws if the label text is not a plain integer, so the counter must be seeded with a
         // number before this runs.
-        numero = int.Parse(contador.text);
+        int numero = int.Parse(contador.text);
 
         // Negative sumarRestar subtracts.
         numero += sumarRestar;
