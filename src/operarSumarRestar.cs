@@ -12,7 +12,7 @@ public class operarSumarRestar : MonoBehaviour
 
     void Start()
     {
-        // Every instance looks up the label named "Contador"; renaming it leaves this null.
+        // Every instance looks up the label named "Contador"; renaming it makes this throw.
         contador = GameObject.Find("Contador").GetComponent<TextMeshProUGUI>();
     }
 
